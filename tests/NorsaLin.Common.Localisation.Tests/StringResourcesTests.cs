@@ -4,6 +4,7 @@ using Xunit;
 
 namespace NorsaLin.Common.Localisation.Tests
 {
+    [Collection("Static localisation state")]
     public class StringResourcesTests
     {
         [Fact]

@@ -535,7 +535,7 @@ namespace NorsaLin.Common.Localisation
                     item.Text = translation;
                 }
 
-                translation = item.OptionsToolTip.ToolTip;
+                translation = Translate(item.OptionsToolTip, item.OptionsToolTip.ToolTip);
                 if (translation != item.OptionsToolTip.ToolTip)
                 {
                     item.OptionsToolTip.ToolTip = translation;
@@ -631,7 +631,7 @@ namespace NorsaLin.Common.Localisation
                     column.Caption = translation;
                 }
 
-                translation = column.ToolTip;
+                translation = Translate(System.Tuple.Create(column, "ToolTip"), column.ToolTip);
                 if (translation != column.ToolTip)
                 {
                     column.ToolTip = translation;
@@ -648,7 +648,7 @@ namespace NorsaLin.Common.Localisation
                         treeListBand.Caption = translation;
                     }
 
-                    translation = treeListBand.ToolTip;
+                    translation = Translate(System.Tuple.Create(treeListBand, "ToolTip"), treeListBand.ToolTip);
                     if (translation != treeListBand.ToolTip)
                     {
                         treeListBand.ToolTip = translation;
@@ -715,7 +715,7 @@ namespace NorsaLin.Common.Localisation
                             column.Caption = translation;
                         }
 
-                        translation = column.ToolTip;
+                        translation = Translate(System.Tuple.Create(column, "ToolTip"), column.ToolTip);
                         if (translation != column.ToolTip)
                         {
                             column.ToolTip = translation;
@@ -786,7 +786,7 @@ namespace NorsaLin.Common.Localisation
 
         private static void TranslateBaseControl(BaseControl baseControl)
         {
-            string translation = Translate(baseControl.ToolTip, baseControl.ToolTip);
+            string translation = Translate(System.Tuple.Create(baseControl, "ToolTip"), baseControl.ToolTip);
             if (translation != baseControl.ToolTip)
             {
                 baseControl.ToolTip = translation;

@@ -554,7 +554,7 @@ namespace NorsaLin.Common.Localisation
 
                 if (!string.IsNullOrWhiteSpace(editButton.ToolTip))
                 {
-                    string translation = Translate(editButton.ToolTip, editButton.ToolTip);
+                    string translation = Translate(editButton, editButton.ToolTip);
                     if (translation != editButton.ToolTip)
                     {
                         editButton.ToolTip = translation;
@@ -593,7 +593,7 @@ namespace NorsaLin.Common.Localisation
 
                 if (!string.IsNullOrWhiteSpace(editButton.ToolTip))
                 {
-                    string translation = Translate(editButton.ToolTip, editButton.ToolTip);
+                    string translation = Translate(editButton, editButton.ToolTip);
                     if (translation != editButton.ToolTip)
                     {
                         editButton.ToolTip = translation;
@@ -672,7 +672,7 @@ namespace NorsaLin.Common.Localisation
 
                     if (!string.IsNullOrWhiteSpace(editButton.ToolTip))
                     {
-                        string translation = Translate(editButton.ToolTip, editButton.ToolTip);
+                        string translation = Translate(editButton, editButton.ToolTip);
                         if (translation != editButton.ToolTip)
                         {
                             editButton.ToolTip = translation;
@@ -740,7 +740,7 @@ namespace NorsaLin.Common.Localisation
 
                     if (!string.IsNullOrWhiteSpace(editButton.ToolTip))
                     {
-                        string translation = Translate(editButton.ToolTip, editButton.ToolTip);
+                        string translation = Translate(editButton, editButton.ToolTip);
                         if (translation != editButton.ToolTip)
                         {
                             editButton.ToolTip = translation;

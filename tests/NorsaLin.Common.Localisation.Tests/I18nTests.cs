@@ -52,20 +52,23 @@ namespace NorsaLin.Common.Localisation.Tests
             Label heldLabel = new Label { Text = HeldText };
             Label otherLabel = new Label { Text = "Unheld label text" };
             BaseLayoutItem layoutItem = new BaseLayoutItem { Text = "Unheld layout item" };
+            layoutItem.OptionsToolTip.ToolTip = "Unheld layout tooltip";
             LayoutControlGroup layoutGroup = new LayoutControlGroup { Text = "Unheld layout group" };
             layoutGroup.Items.Add(layoutItem);
             LayoutControl layoutControl = new LayoutControl();
             layoutControl.Items.Add(layoutGroup);
-            TextEdit textEdit = new TextEdit();
+            TextEdit textEdit = new TextEdit { ToolTip = "Unheld shared tooltip" };
             textEdit.Properties.NullValuePrompt = "Unheld prompt";
-            GridColumn gridColumn = new GridColumn { Caption = "Unheld column" };
+            GridColumn gridColumn = new GridColumn { Caption = "Unheld column", ToolTip = "Unheld column tooltip" };
             GridView gridView = new GridView();
             gridView.Columns.Add(gridColumn);
             GridControl gridControl = new GridControl();
             gridControl.Views.Add(gridView);
             EditorButton editorButton = new EditorButton { ToolTip = "Unheld button tooltip" };
-            ButtonEdit buttonEdit = new ButtonEdit();
+            EditorButton sameTipButton = new EditorButton { ToolTip = "Unheld button tooltip" };
+            ButtonEdit buttonEdit = new ButtonEdit { ToolTip = "Unheld shared tooltip" };
             buttonEdit.Properties.Buttons.Add(editorButton);
+            buttonEdit.Properties.Buttons.Add(sameTipButton);
             Form form = new Form();
             form.Controls.AddRange(new Control[] { heldLabel, otherLabel, layoutControl, textEdit, gridControl, buttonEdit });
 
@@ -75,17 +78,22 @@ namespace NorsaLin.Common.Localisation.Tests
             Assert.Equal(Marked("Unheld label text"), otherLabel.Text);
             Assert.Equal(Marked("Unheld layout group"), layoutGroup.Text);
             Assert.Equal(Marked("Unheld layout item"), layoutItem.Text);
+            Assert.Equal(Marked("Unheld layout tooltip"), layoutItem.OptionsToolTip.ToolTip);
             Assert.Equal(Marked("Unheld prompt"), textEdit.Properties.NullValuePrompt);
+            Assert.Equal(Marked("Unheld shared tooltip"), textEdit.ToolTip);
+            Assert.Equal(Marked("Unheld shared tooltip"), buttonEdit.ToolTip);
             Assert.Equal(Marked("Unheld column"), gridColumn.Caption);
+            Assert.Equal(Marked("Unheld column tooltip"), gridColumn.ToolTip);
             Assert.Equal(Marked("Unheld button tooltip"), editorButton.ToolTip);
+            Assert.Equal(Marked("Unheld button tooltip"), sameTipButton.ToolTip);
         }
 
         [Fact]
         public void TranslateFormReachesTreeListsNavBarsBackstageViewsWizardsAndBarManagers()
         {
             I18n.Initialise(m_russian, true);
-            TreeListColumn treeListColumn = new TreeListColumn { Caption = "Unheld tree column" };
-            TreeListBand treeListBand = new TreeListBand { Caption = "Unheld tree band" };
+            TreeListColumn treeListColumn = new TreeListColumn { Caption = "Unheld tree column", ToolTip = "Unheld tree column tooltip" };
+            TreeListBand treeListBand = new TreeListBand { Caption = "Unheld tree band", ToolTip = "Unheld tree band tooltip" };
             EditorButton repositoryButton = new EditorButton { ToolTip = "Unheld repository button" };
             RepositoryItemButtonEdit repositoryItem = new RepositoryItemButtonEdit();
             repositoryItem.Buttons.Add(repositoryButton);
@@ -114,7 +122,9 @@ namespace NorsaLin.Common.Localisation.Tests
             I18n.TranslateForm(form);
 
             Assert.Equal(Marked("Unheld tree column"), treeListColumn.Caption);
+            Assert.Equal(Marked("Unheld tree column tooltip"), treeListColumn.ToolTip);
             Assert.Equal(Marked("Unheld tree band"), treeListBand.Caption);
+            Assert.Equal(Marked("Unheld tree band tooltip"), treeListBand.ToolTip);
             Assert.Equal(Marked("Unheld repository button"), repositoryButton.ToolTip);
             Assert.Equal(Marked("Unheld nav item"), navItem.Caption);
             Assert.Equal(Marked("Unheld nav group"), navGroup.Caption);

@@ -278,14 +278,14 @@ namespace NorsaLin.Common.Localisation
 
                 if (item.SuperTip != null)
                 {
-                    foreach (object tipItem in item.SuperTip.Items)
+                    foreach (object superTipItem in item.SuperTip.Items)
                     {
-                        if (tipItem is ToolTipItem tipItem1)
+                        if (superTipItem is ToolTipItem tipItem)
                         {
-                            translation = Translate(tipItem1, tipItem1.Text);
-                            if (translation != tipItem1.Text)
+                            translation = Translate(tipItem, tipItem.Text);
+                            if (translation != tipItem.Text)
                             {
-                                tipItem1.Text = translation;
+                                tipItem.Text = translation;
                             }
                         }
                     }
